@@ -1,0 +1,505 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Free_Docx_to_Doc_Converter
+{
+	public partial class FrmMain : System.Windows.Forms.Form
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private CornerRadius _CornerRadius;
+		private bool drag;
+		private int mousex;
+		private int mousey;
+		private int nooffiles;
+		private bool success;
+		private System.Collections.Generic.List<int> selectedfiles;
+		private System.Collections.Generic.List<System.Threading.Thread> th;
+		private System.Collections.Generic.List<System.Threading.Thread> ts;
+		private int tsIndex;
+		private bool isSourceFolder;
+		private DevExpress.XtraRichEdit.DocumentFormat docFormat;
+		private string extnsion;
+
+	    public CornerRadius CornerRadius
+	    {
+	        get { return _CornerRadius; }
+	        set {   _CornerRadius = value; }
+	    }
+
+		public FrmMain()
+		{
+            Load += FrmMain_Load;
+
+			th = new System.Collections.Generic.List<System.Threading.Thread>();
+			ts = new System.Collections.Generic.List<System.Threading.Thread>();
+			tsIndex = 0;
+            docFormat = new DevExpress.XtraRichEdit.DocumentFormat();
+
+			// This call is required by the Windows Form Designer.
+			InitializeComponent();
+		}
+
+		private void btnClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void btnMinimize_Click(object sender, System.EventArgs e)
+		{
+			this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+		}
+
+		private void Panel1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			drag = true;
+			mousex = System.Windows.Forms.Cursor.Position.X - Left;
+			mousey = System.Windows.Forms.Cursor.Position.Y - Top;
+		}
+
+		private void Panel1_MouseLeave(object sender, System.EventArgs e)
+		{
+		}
+
+		private void Panel1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			if (drag == true) {
+				Top = System.Windows.Forms.Cursor.Position.Y - mousey;
+				Left = System.Windows.Forms.Cursor.Position.X - mousex;
+			}
+			else {
+			}
+		}
+
+        private void btnFileAdd_Click(object sender, System.EventArgs e)
+        {
+            long size = 0;
+            string rowcell = null;
+            if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                nooffiles = OpenFileDialog1.FileNames.Count();
+
+                var _with1 = dgvContent;
+
+                int loopTo = nooffiles - 1;
+                for (int i = 0; i <= loopTo; i++)
+                {
+                    rowcell = OpenFileDialog1.FileNames[i].ToString();
+                    size = Convert.ToInt64(System.Math.Round(System.Math.Ceiling(new System.IO.FileInfo(rowcell).Length / 1024.0)));
+                    _with1.Rows.Add(new object[] { true, System.IO.Path.GetFileName(rowcell), 0, size + " KB", "Idle", rowcell, "4", false });
+                }
+
+                foreach (System.Windows.Forms.DataGridViewRow row in _with1.Rows)
+                    row.Cells[6].ToolTipText = "Start";
+            }
+        }
+
+		private void dgvContent_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		{
+			System.Windows.Forms.DataGridViewRow dgr = dgvContent.CurrentRow;
+
+			if (e.RowIndex > -1) {
+				if (e.ColumnIndex != 6) {
+					dgr.Cells[0].Value = Operators.NotObject(dgr.Cells[0].Value);
+				}
+				else {
+					if (Operators.ConditionalCompareObjectEqual(dgr.Cells[6].Value, "4", false)) {
+						if (initialInformation()) {
+							dgr.Cells[0].Value = true;
+							dgr.Cells["IsModified"].Value = true;
+
+							if (startProcess(e.RowIndex)) {
+								dgr.Cells[6].Value = "<";
+								dgr.Cells[6].ToolTipText = "Stop";
+							}
+						}
+					}
+                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dgr.Cells[6].Value, "<", false) & Operators.ConditionalCompareObjectNotEqual(dgr.Cells["Status"].Value, "Idle", false)))
+                    {
+                        if (!Convert.ToBoolean(dgr.Cells["IsModified"].Value))
+                        {
+                            if (killProcess(e.RowIndex))
+                            {
+                                dgr.Cells[6].Value = "4";
+                                dgr.Cells[6].ToolTipText = "Start";
+                                dgr.Cells["IsModified"].Value = true;
+                            }
+                        }
+                        else
+                        {
+                            if (killSingleProcess(e.RowIndex))
+                            {
+                                dgr.Cells[6].Value = "4";
+                                dgr.Cells[6].ToolTipText = "Start";
+                                dgr.Cells["IsModified"].Value = true;
+                            }
+                        }
+                    }
+				}
+			}
+			dgr = null;
+		}
+
+		private bool startProcess(int rIndex)
+		{
+			try {
+				ts.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+				ts[tsIndex].Start(rIndex);
+				tsIndex += 1;
+				success = true;
+			}
+			catch (Exception ex) {
+				success = false;
+			}
+			return success;
+		}
+
+		private bool killSingleProcess(int rIndex)
+		{
+			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[rIndex];
+			try {
+				if (ts[tsIndex - 1].IsAlive) {
+                    ts[tsIndex - 1].Abort();
+					dgr.Cells["Status"].Value = "Stopped";
+					dgr.Cells["Progress"].Value = 0;
+
+					return true;
+				}
+				else {
+					return false;
+				}
+			}
+			catch (Exception ex) {
+				return false;
+			}
+		}
+
+		private bool killProcess(int rIndex)
+		{
+			int tIndex = selectedfiles.IndexOf(rIndex);
+			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[rIndex];
+			try {
+				if (th[tIndex].IsAlive) {
+					th[tIndex].Abort();
+					dgr.Cells["Status"].Value = "Stopped";
+					dgr.Cells["Progress"].Value = 0;
+
+					return true;
+				}
+				else {
+					return false;
+				}
+			}
+			catch (Exception ex) {
+				return false;
+			}
+		}
+
+		private void Button1_Click(object sender, System.EventArgs e)
+		{
+			if (FolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+				string[] str = System.IO.Directory.GetFiles(FolderBrowserDialog1.SelectedPath, "*.docx");
+
+				if (str.Count() > 0) {
+					long size = 0;
+                    string row = null;
+
+					int loopTo1 = str.Count() - 1;
+					for (int i = 0; i <= loopTo1; i++) {
+						row = str[i].ToString();
+						size = Convert.ToInt64(System.Math.Round(new System.IO.FileInfo(row).Length / 1024.0));
+
+						var _with4 = dgvContent;
+						_with4.Rows.Add(new object[] { true, System.IO.Path.GetFileName(row), 0, size + " KB", "Idle", row, "4", false });
+					}
+				}
+			}
+		}
+
+        private bool initialInformation()
+        {
+            selectedfiles = new System.Collections.Generic.List<int>();
+
+            if (rbSourceFolder.Checked)
+                isSourceFolder = true;
+            else
+            {
+                if (txtOutFolder.Text != "")
+                    isSourceFolder = false;
+                else
+                {
+                    Interaction.MsgBox("Please choose an output folder.", MsgBoxStyle.Exclamation, "No Output Folder Selected");
+                    return false;
+                }
+            }
+
+            switch (cbFormats.SelectedIndex)
+            {
+                case 0:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.Doc;
+                    extnsion = ".doc";
+                    break;
+                case 1:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.Doc;
+                    extnsion = ".doc";
+                    break;
+                case 2:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.Rtf;
+                    extnsion = ".rtf";
+                    break;
+                case 3:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.PlainText;
+                    extnsion = ".txt";
+                    break;
+                case 4:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.WordML;
+                    extnsion = ".xml";
+                    break;
+                case 5:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.OpenDocument;
+                    extnsion = ".odt";
+                    break;
+                case 6:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.ePub;
+                    extnsion = ".epub";
+                    break;
+                case 7:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
+                    extnsion = ".html";
+                    break;
+                case 8:
+                    docFormat = DevExpress.XtraRichEdit.DocumentFormat.Mht;
+                    extnsion = ".mht";
+                    break;
+            }
+
+            int loopTo = dgvContent.RowCount - 1;
+            for (int i = 0; i <= loopTo; i++)
+            {
+                if (Operators.ConditionalCompareObjectEqual(dgvContent.Rows[i].Cells[0].Value, true, false) & Operators.ConditionalCompareObjectEqual(dgvContent.Rows[i].Cells["Status"].Value, "Idle", false))
+                    selectedfiles.Add(i);
+            }
+
+            return true;
+        }
+
+        private void Button3_Click(object sender, System.EventArgs e)
+        {
+            if (initialInformation())
+            {
+                if (selectedfiles.Count > 0 & !BackgroundWorker1.IsBusy)
+                    BackgroundWorker1.RunWorkerAsync();
+            }
+        }
+
+		private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+		{
+			if (radioParallel.Checked == true)
+				startParallel(selectedfiles);
+			else {
+				queueWork(ref selectedfiles);
+			}
+		}
+
+		private void BackgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+		{
+            ProgressBarAll.Value = e.ProgressPercentage;
+		}
+
+		private void startParallel(System.Collections.Generic.List<int> parallelFiles)
+		{
+			var _with5 = th;
+			_with5.Clear();
+
+			int count = 0;
+			try {
+				foreach (int i in parallelFiles) {
+					_with5.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+					_with5[count].Start(i);
+					count += 1;
+					BackgroundWorker1.ReportProgress((int)System.Math.Round((count) / (double)parallelFiles.Count * 100));
+				}
+			}
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message);
+            }
+		}
+
+		private void parallelWork(int i)
+		{
+            DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[dgvContent.RowCount - 1 + 1];
+
+			var _with6 = dgvContent.Rows[i];
+			_with6.Cells["Status"].Value = "Converting...";
+			_with6.Cells[6].Value = "<";
+			_with6.Cells[6].ToolTipText = "Stop";
+			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+
+            richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
+
+            try
+            {
+                richEditDocumentServer[i].LoadDocument(_with6.Cells["FileAddress"].Value.ToString());
+                _with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
+                _with6.Cells["Status"].Value = "Saving...";
+
+                if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
+                {
+                    using (System.IO.FileStream wordSave = System.IO.File.Create(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion))
+                        richEditDocumentServer[i].ExportToPdf(wordSave);
+                }
+                else
+                {
+                    richEditDocumentServer[i].SaveDocument(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                }
+            }
+            catch (Exception ex)
+            {
+                _with6.Cells["Progress"].Value = 0;
+                _with6.Cells["Status"].Value = "Stopped";
+                return;
+            }
+
+			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
+			richEditDocumentServer[i].Dispose();
+			_with6.Cells["Progress"].Value = 100;
+			_with6.Cells[6].Value = "a";
+			_with6.Cells[6].ToolTipText = "Finished";
+			_with6.Cells["Status"].Value = "Completed!";
+			_with6 = null;
+
+            ts.Clear();
+            tsIndex = 0;
+		}
+
+		private void queueWork(ref System.Collections.Generic.List<int> queuedfiles)
+		{
+			if (queuedfiles.Count > 0) {
+                DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[queuedfiles.Count - 1 + 1];
+				int[] selectedrow = new int[queuedfiles.Count - 1 + 1];
+				queuedfiles.CopyTo(selectedrow);
+
+				int loopTo2 = selectedrow.Count() - 1;
+				for (int i = 0; i <= loopTo2; i++) {
+					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[selectedrow[i]];
+					if (Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].Value, "Idle", false)) {
+						dgr.Cells["Status"].Value = "Converting...";
+						dgr.Cells[6].Value = "<";
+						dgr.Cells[6].ToolTipText = "Stop";
+						dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+                        richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
+
+                        try
+                        {
+                            richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
+                            dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
+                            dgr.Cells["Status"].Value = "Saving...";
+                            if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
+                            {
+                                using (System.IO.FileStream wordSave = System.IO.File.Create(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                                    richEditDocumentServer[i].ExportToPdf(wordSave);
+                            }
+                            else
+                            {
+                                richEditDocumentServer[i].SaveDocument(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            dgr.Cells["Progress"].Value = 0;
+                            dgr.Cells["Status"].Value = "Stopped";
+                            return;
+                        }
+                        dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
+						richEditDocumentServer[i].Dispose();
+						dgr.Cells["Progress"].Value = 100;
+						dgr.Cells[6].Value = "a";
+						dgr.Cells[6].ToolTipText = "Finished";
+						dgr.Cells["Status"].Value = "Completed!";
+
+						BackgroundWorker1.ReportProgress((int)System.Math.Round(((i + 1) / (double)selectedrow.Count()) * 100));
+					}
+					dgr = null;
+				}
+			}
+		}
+
+		private void FrmMain_Load(object sender, System.EventArgs e)
+		{
+			cbFormats.SelectedIndex = 0;
+            NotifyIcon1.Visible = true;
+
+            ads.ads adv = new ads.ads();
+            adv.SetAdURL = "http://elnetor.example/ads/docxtodoc/ads.php";
+            WebBrowser1.Controls.Add(adv);
+            adv.Show();
+		}
+
+		private void btnBrowse_Click(object sender, System.EventArgs e)
+		{
+			if (FolderBrowserDialog2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				txtOutFolder.Text = FolderBrowserDialog2.SelectedPath;
+		}
+
+		private void Button4_Click(object sender, System.EventArgs e)
+		{
+			if (!BackgroundWorker1.IsBusy) {
+				int loopTo3 = dgvContent.Rows.Count - 1;
+				for (int r = loopTo3; r >= 0; r += -1) {
+					if (Operators.ConditionalCompareObjectEqual(dgvContent.Rows[r].Cells["Status"].FormattedValue, "Completed!", false))
+						dgvContent.Rows.RemoveAt(r);
+				}
+				ProgressBarAll.Value = 0;
+			}
+			else {
+				NotifyIcon1.ShowBalloonTip(100);
+			}
+		}
+
+		private void Button2_Click(object sender, System.EventArgs e)
+		{
+			if (!BackgroundWorker1.IsBusy) {
+				int loopTo4 = dgvContent.Rows.Count - 1;
+				for (int r = loopTo4; r >= 0; r += -1) {
+					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[r];
+					if (Conversions.ToBoolean(Operators.AndObject(dgr.Cells[0].FormattedValue, Operators.OrObject(Operators.OrObject(
+						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Completed!", false), true, false),
+						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Idle", false), true, false)),
+						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Stopped", false), true, false))))) {
+						dgvContent.Rows.RemoveAt(r);
+					}
+					dgr = null;
+				}
+
+				ProgressBarAll.Value = 0;
+			}
+			else {
+                NotifyIcon1.ShowBalloonTip(100);
+			}
+		}
+
+		private void lblWebsite_Click(object sender, System.EventArgs e)
+		{
+			try {
+				Process.Start("http://www.fendaren.example");
+			}
+			catch (Exception ex) {
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+			}
+		}
+
+		private void btnHelp_Click(object sender, System.EventArgs e)
+		{
+			My.MyProject.Forms.Help.ShowDialog();
+		}
+
+		private void Panel1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			drag = false;
+		}
+	}
+}
