@@ -500,7 +500,7 @@ namespace Free_Docx_to_Doc_Converter
             //Check
             // 
             Check.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            Check.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            Check.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             Check.HeaderText = "Mark";
             Check.Name = "Check";
             Check.Width = 40;

@@ -334,42 +334,50 @@ namespace Free_Docx_to_Doc_Converter
             DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[dgvContent.RowCount - 1 + 1];
 
 			var _with6 = dgvContent.Rows[i];
+			Invoke((Action)(() => {
 			_with6.Cells["Status"].Value = "Converting...";
 			_with6.Cells[6].Value = "<";
 			_with6.Cells[6].ToolTipText = "Stop";
 			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+			}));
 
             richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
 
             try
             {
                 richEditDocumentServer[i].LoadDocument(_with6.Cells["FileAddress"].Value.ToString());
+                Invoke((Action)(() => {
                 _with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
                 _with6.Cells["Status"].Value = "Saving...";
+                }));
 
                 if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (System.IO.FileStream wordSave = System.IO.File.Create(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion))
+                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion))
                         richEditDocumentServer[i].ExportToPdf(wordSave);
                 }
                 else
                 {
-                    richEditDocumentServer[i].SaveDocument(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                 }
             }
             catch (Exception ex)
             {
+                Invoke((Action)(() => {
                 _with6.Cells["Progress"].Value = 0;
                 _with6.Cells["Status"].Value = "Stopped";
+                }));
                 return;
             }
 
+			Invoke((Action)(() => {
 			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
 			richEditDocumentServer[i].Dispose();
 			_with6.Cells["Progress"].Value = 100;
 			_with6.Cells[6].Value = "a";
 			_with6.Cells[6].ToolTipText = "Finished";
 			_with6.Cells["Status"].Value = "Completed!";
+			}));
 			_with6 = null;
 
             ts.Clear();
@@ -387,39 +395,47 @@ namespace Free_Docx_to_Doc_Converter
 				for (int i = 0; i <= loopTo2; i++) {
 					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[selectedrow[i]];
 					if (Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].Value, "Idle", false)) {
+						Invoke((Action)(() => {
 						dgr.Cells["Status"].Value = "Converting...";
 						dgr.Cells[6].Value = "<";
 						dgr.Cells[6].ToolTipText = "Stop";
 						dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+						}));
                         richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
 
                         try
                         {
                             richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
+                            Invoke((Action)(() => {
                             dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
                             dgr.Cells["Status"].Value = "Saving...";
+                            }));
                             if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
-                                using (System.IO.FileStream wordSave = System.IO.File.Create(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                                using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
                                     richEditDocumentServer[i].ExportToPdf(wordSave);
                             }
                             else
                             {
-                                richEditDocumentServer[i].SaveDocument(string.Format("{0}\\{1}", RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                                richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                             }
                         }
                         catch (Exception ex)
                         {
+                            Invoke((Action)(() => {
                             dgr.Cells["Progress"].Value = 0;
                             dgr.Cells["Status"].Value = "Stopped";
+                            }));
                             return;
                         }
+                        Invoke((Action)(() => {
                         dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
 						richEditDocumentServer[i].Dispose();
 						dgr.Cells["Progress"].Value = 100;
 						dgr.Cells[6].Value = "a";
 						dgr.Cells[6].ToolTipText = "Finished";
 						dgr.Cells["Status"].Value = "Completed!";
+                        }));
 
 						BackgroundWorker1.ReportProgress((int)System.Math.Round(((i + 1) / (double)selectedrow.Count()) * 100));
 					}
