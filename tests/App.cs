@@ -117,8 +117,14 @@ sealed class App : IDisposable
         On(() =>
         {
             Grid.CurrentCell = Grid.Rows[row].Cells[column];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Raise(Grid, "OnCellClick", new DataGridViewCellEventArgs(column, row));
         });
+    }
+
+    // Raises a control's event through its protected On... method, as a mouse on it would.
+    public static void Raise(Control control, string method, EventArgs e)
+    {
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
     }
 
     public object Cell(int row, string column)
@@ -126,9 +132,14 @@ sealed class App : IDisposable
         return On(() => Grid.Rows[row].Cells[column].Value);
     }
 
+    public string[] Column(string name)
+    {
+        return On(() => Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[name].Value).ToArray());
+    }
+
     public string[] Statuses()
     {
-        return On(() => Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Status"].Value).ToArray());
+        return Column("Status");
     }
 
     public void WaitForStatuses(params string[] statuses)

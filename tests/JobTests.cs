@@ -31,7 +31,7 @@ public class JobTests
             string second = app.Docx("second.docx", Short);
             app.AddFiles(first, second);
 
-            Assert.Equal(new[] { "first.docx", "second.docx" }, app.On(() => app.Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["FileName"].Value).ToArray()));
+            Assert.Equal(new[] { "first.docx", "second.docx" }, app.Column("FileName"));
             Assert.Equal(true, app.Cell(1, "Check"));
             Assert.Equal(0, app.Cell(1, "Progress"));
             Assert.Equal((new FileInfo(second).Length + 1023) / 1024 + " KB", app.Cell(1, "DocumentSize"));
@@ -51,7 +51,7 @@ public class JobTests
             File.WriteAllText(Path.Combine(app.Folder, "notes.txt"), "not a document");
             app.AddFolder(app.Folder);
 
-            Assert.Equal(new[] { "one.docx", "two.docx" }, app.On(() => app.Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["FileName"].Value).OrderBy(n => n).ToArray()));
+            Assert.Equal(new[] { "one.docx", "two.docx" }, app.Column("FileName").OrderBy(n => n));
         }
     }
 
@@ -200,7 +200,7 @@ public class JobTests
             app.ClickCell(3, 1);
             app.On(app.Form.Button2.PerformClick);
 
-            Assert.Equal(new[] { "unmarked.docx" }, app.On(() => app.Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["FileName"].Value).ToArray()));
+            Assert.Equal(new[] { "unmarked.docx" }, app.Column("FileName"));
         }
     }
 
@@ -246,7 +246,7 @@ public class JobTests
         using (App app = new App())
         {
             string caption = null;
-            app.Answer(box => { caption = box.Text; box.Close(); }, () => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(app.Control<Label>("lblWebsite"), new object[] { EventArgs.Empty }));
+            app.Answer(box => { caption = box.Text; box.Close(); }, () => App.Raise(app.Control<Label>("lblWebsite"), "OnClick", EventArgs.Empty));
 
             Assert.Equal("Free_Docx_to_Doc_Converter", caption);
         }
@@ -262,12 +262,12 @@ public class JobTests
             System.Drawing.Point start = app.On(() => { Cursor.Position = new System.Drawing.Point(300, 300); return app.Form.Location; });
             app.On(() =>
             {
-                Raise(top, "OnMouseDown", mouse);
+                App.Raise(top, "OnMouseDown", mouse);
                 Cursor.Position = new System.Drawing.Point(340, 320);
-                Raise(top, "OnMouseMove", mouse);
-                Raise(top, "OnMouseUp", mouse);
+                App.Raise(top, "OnMouseMove", mouse);
+                App.Raise(top, "OnMouseUp", mouse);
                 Cursor.Position = new System.Drawing.Point(400, 400);
-                Raise(top, "OnMouseMove", mouse);
+                App.Raise(top, "OnMouseMove", mouse);
             });
             Assert.Equal(new System.Drawing.Point(start.X + 40, start.Y + 20), app.On(() => app.Form.Location));
 
@@ -280,10 +280,5 @@ public class JobTests
             app.On(app.Form.btnClose.PerformClick);
             App.WaitUntil(() => app.Form.IsDisposed);
         }
-    }
-
-    private static void Raise(Control control, string method, EventArgs e)
-    {
-        typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { e });
     }
 }
