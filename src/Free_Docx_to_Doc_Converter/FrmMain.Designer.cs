@@ -722,6 +722,8 @@ namespace Free_Docx_to_Doc_Converter
             // 
             //NotifyIcon1
             // 
+            NotifyIcon1.BalloonTipText = "Files are being converted; they can be removed when the conversion has finished.";
+            NotifyIcon1.Icon = (System.Drawing.Icon) resources.GetObject("NotifyIcon1.Icon");
             NotifyIcon1.Text = "NotifyIcon1";
             NotifyIcon1.Visible = true;
             // 
