@@ -47,7 +47,8 @@ sealed class App : IDisposable
             typeof(FrmMain).Assembly.EntryPoint.Invoke(null, null);
             ended.Set();
         });
-        Form = WaitFor(() => Application.OpenForms.OfType<FrmMain>().FirstOrDefault(f => f.IsHandleCreated && !before.Contains(f)));
+        // Mono gives the form its handle before it records the thread that made it; until then Invoke runs on the caller.
+        Form = WaitFor(() => Application.OpenForms.OfType<FrmMain>().FirstOrDefault(f => f.InvokeRequired && !before.Contains(f)));
         On(() => { });
     }
 
@@ -188,7 +189,7 @@ sealed class App : IDisposable
 
     public void Dispose()
     {
-        if (!ended.WaitOne(0))
+        if (!ended.WaitOne(0) && !Form.IsDisposed)
             On(Form.Close);
         ended.WaitOne();
     }
