@@ -189,7 +189,7 @@ sealed class App : IDisposable
 
     public void Dispose()
     {
-        if (!ended.WaitOne(0) && !Form.IsDisposed)
+        if (!Form.IsDisposed)
             On(Form.Close);
         ended.WaitOne();
     }
