@@ -8,6 +8,7 @@ public class JobTests
 {
     private static readonly string[] Short = { "First paragraph", "", "Caf\u00e9 \u20ac\tafter a tab", "Last" };
     private static readonly string[] Long = Enumerable.Range(1, 40).Select(i => "Paragraph " + i).ToArray();
+    private static readonly string[] Large = Enumerable.Range(0, 200000).Select(i => "Line " + i).ToArray();
 
     [Fact]
     public void StartSelectsTheDocFormatAndShowsTrayIconAndAd()
@@ -113,12 +114,13 @@ public class JobTests
         {
             string broken = Path.Combine(app.Folder, "broken.docx");
             File.WriteAllText(broken, "not a zip");
-            app.AddFiles(broken);
+            app.AddFiles(broken, app.Docx("after.docx", Short));
             app.On(app.Form.Button3.PerformClick);
 
-            app.WaitForStatuses("Stopped");
+            app.WaitForStatuses("Stopped", "Completed!");
             Assert.Equal(0, app.Cell(0, "Progress"));
             Assert.False(File.Exists(Path.Combine(app.Folder, "broken.doc")));
+            Assert.Equal(Short, App.Antiword(Path.Combine(app.Folder, "after.doc")));
         }
     }
 
@@ -127,11 +129,14 @@ public class JobTests
     {
         using (App app = new App())
         {
-            app.AddFiles(app.Docx("short.docx", Short), app.Docx("long.docx", Long));
+            app.AddFiles(app.Docx("large.docx", Large), app.Docx("short.docx", Short), app.Docx("long.docx", Long));
             app.On(() => app.Control<RadioButton>("radioParallel").Checked = true);
             app.On(app.Form.Button3.PerformClick);
 
-            app.WaitForStatuses("Completed!", "Completed!");
+            App.WaitUntil(() => "Completed!".Equals(app.Cell(1, "Status")));
+            Assert.True(app.On(() => app.Form.BackgroundWorker1.IsBusy && app.Form.ProgressBarAll.Value < 100));
+            app.WaitForStatuses("Completed!", "Completed!", "Completed!");
+            App.WaitUntil(() => app.On(() => app.Form.ProgressBarAll.Value) == 100);
             Assert.Equal(Short, App.Antiword(Path.Combine(app.Folder, "short.doc")));
             Assert.Equal(Long, App.Antiword(Path.Combine(app.Folder, "long.doc")));
         }
@@ -157,14 +162,27 @@ public class JobTests
     {
         using (App app = new App())
         {
-            app.AddFiles(app.Docx("large.docx", Enumerable.Range(0, 200000).Select(i => "Line " + i).ToArray()));
+            string large = app.Docx("large.docx", Large);
+            string shorter = app.Docx("short.docx", Short);
+            app.AddFiles(large, app.Docx("other.docx", Large), shorter);
             app.ClickCell(0, 6);
-            App.WaitUntil(() => "Converting...".Equals(app.Cell(0, "Status")));
+            app.ClickCell(1, 6);
+            app.ClickCell(2, 6);
+            App.WaitUntil(() => "Completed!".Equals(app.Cell(2, "Status")));
             app.ClickCell(0, 6);
 
-            Assert.Equal(new[] { "Stopped" }, app.Statuses());
+            Assert.Equal("Stopped", app.Cell(0, "Status"));
             Assert.Equal(0, app.Cell(0, "Progress"));
             Assert.Equal("4", app.Cell(0, "Cancel"));
+            app.WaitForStatuses("Stopped", "Completed!", "Completed!");
+
+            // A row that a Queue run is converting stops alone; the queue goes on with the next file.
+            app.AddFiles(large, shorter);
+            app.On(app.Form.Button3.PerformClick);
+            App.WaitUntil(() => "Converting...".Equals(app.Cell(3, "Status")));
+            app.ClickCell(3, 6);
+            app.WaitForStatuses("Stopped", "Completed!", "Completed!", "Stopped", "Completed!");
+            Assert.Equal("4", app.Cell(3, "Cancel"));
         }
     }
 

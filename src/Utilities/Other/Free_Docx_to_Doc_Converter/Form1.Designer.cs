@@ -146,9 +146,11 @@ namespace Free_Docx_to_Doc_Converter
 		private bool startProcess(int rIndex)
 		{
 			try {
-				ts.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
-				ts[tsIndex].Start(rIndex);
-				tsIndex += 1;
+				lock (ts) {
+					ts.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+					ts[tsIndex].Start(rIndex);
+					tsIndex += 1;
+				}
 				success = true;
 			}
 			catch (Exception ex) {
@@ -161,8 +163,8 @@ namespace Free_Docx_to_Doc_Converter
 		{
 			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[rIndex];
 			try {
-				if (ts[tsIndex - 1].IsAlive) {
-                    ts[tsIndex - 1].Abort();
+				if (((System.Threading.Thread)dgr.Tag).IsAlive) {
+                    ((System.Threading.Thread)dgr.Tag).Abort();
 					dgr.Cells["Status"].Value = "Stopped";
 					dgr.Cells["Progress"].Value = 0;
 
@@ -179,11 +181,10 @@ namespace Free_Docx_to_Doc_Converter
 
 		private bool killProcess(int rIndex)
 		{
-			int tIndex = selectedfiles.IndexOf(rIndex);
 			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[rIndex];
 			try {
-				if (th[tIndex].IsAlive) {
-					th[tIndex].Abort();
+				if (((System.Threading.Thread)dgr.Tag).IsAlive) {
+					((System.Threading.Thread)dgr.Tag).Abort();
 					dgr.Cells["Status"].Value = "Stopped";
 					dgr.Cells["Progress"].Value = 0;
 
@@ -320,6 +321,11 @@ namespace Free_Docx_to_Doc_Converter
 					_with5.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
 					_with5[count].Start(i);
 					count += 1;
+				}
+				count = 0;
+				foreach (System.Threading.Thread t in _with5) {
+					t.Join();
+					count += 1;
 					BackgroundWorker1.ReportProgress((int)System.Math.Round((count) / (double)parallelFiles.Count * 100));
 				}
 			}
@@ -345,6 +351,7 @@ namespace Free_Docx_to_Doc_Converter
 
             try
             {
+                _with6.Tag = System.Threading.Thread.CurrentThread;
                 richEditDocumentServer[i].LoadDocument(_with6.Cells["FileAddress"].Value.ToString());
                 Invoke((Action)(() => {
                 _with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
@@ -363,6 +370,7 @@ namespace Free_Docx_to_Doc_Converter
             }
             catch (Exception ex)
             {
+                richEditDocumentServer[i].Dispose();
                 Invoke((Action)(() => {
                 _with6.Cells["Progress"].Value = 0;
                 _with6.Cells["Status"].Value = "Stopped";
@@ -380,8 +388,10 @@ namespace Free_Docx_to_Doc_Converter
 			}));
 			_with6 = null;
 
-            ts.Clear();
-            tsIndex = 0;
+            lock (ts) {
+                ts.Clear();
+                tsIndex = 0;
+            }
 		}
 
 		private void queueWork(ref System.Collections.Generic.List<int> queuedfiles)
@@ -405,6 +415,7 @@ namespace Free_Docx_to_Doc_Converter
 
                         try
                         {
+                            dgr.Tag = System.Threading.Thread.CurrentThread;
                             richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
                             Invoke((Action)(() => {
                             dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
@@ -419,14 +430,19 @@ namespace Free_Docx_to_Doc_Converter
                             {
                                 richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                             }
+                            dgr.Tag = null;
                         }
                         catch (Exception ex)
                         {
+                            dgr.Tag = null;
+                            richEditDocumentServer[i].Dispose();
+                            if (ex is System.Threading.ThreadAbortException)
+                                System.Threading.Thread.ResetAbort();
                             Invoke((Action)(() => {
                             dgr.Cells["Progress"].Value = 0;
                             dgr.Cells["Status"].Value = "Stopped";
                             }));
-                            return;
+                            continue;
                         }
                         Invoke((Action)(() => {
                         dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
