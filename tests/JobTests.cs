@@ -168,7 +168,8 @@ public class JobTests
             app.ClickCell(0, 6);
             app.ClickCell(1, 6);
             app.ClickCell(2, 6);
-            App.WaitUntil(() => "Completed!".Equals(app.Cell(2, "Status")));
+            // A row can be stopped once it holds the thread that converts it.
+            App.WaitUntil(() => "Completed!".Equals(app.Cell(2, "Status")) && app.On(() => app.Grid.Rows[0].Tag) != null);
             app.ClickCell(0, 6);
 
             Assert.Equal("Stopped", app.Cell(0, "Status"));
@@ -179,7 +180,7 @@ public class JobTests
             // A row that a Queue run is converting stops alone; the queue goes on with the next file.
             app.AddFiles(large, shorter);
             app.On(app.Form.Button3.PerformClick);
-            App.WaitUntil(() => "Converting...".Equals(app.Cell(3, "Status")));
+            App.WaitUntil(() => app.On(() => app.Grid.Rows[3].Tag) != null);
             app.ClickCell(3, 6);
             app.WaitForStatuses("Stopped", "Completed!", "Completed!", "Stopped", "Completed!");
             Assert.Equal("4", app.Cell(3, "Cancel"));
