@@ -82,17 +82,14 @@ namespace Free_Docx_to_Doc_Converter
             {
                 nooffiles = OpenFileDialog1.FileNames.Count();
 
-                var _with1 = dgvContent;
-
-                int loopTo = nooffiles - 1;
-                for (int i = 0; i <= loopTo; i++)
+                for (int i = 0; i < nooffiles; i++)
                 {
                     rowcell = OpenFileDialog1.FileNames[i].ToString();
                     size = Convert.ToInt64(System.Math.Round(System.Math.Ceiling(new System.IO.FileInfo(rowcell).Length / 1024.0)));
-                    _with1.Rows.Add(new object[] { true, System.IO.Path.GetFileName(rowcell), 0, size + " KB", "Idle", rowcell, "4", false });
+                    dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(rowcell), 0, size + " KB", "Idle", rowcell, "4", false });
                 }
 
-                foreach (System.Windows.Forms.DataGridViewRow row in _with1.Rows)
+                foreach (System.Windows.Forms.DataGridViewRow row in dgvContent.Rows)
                     row.Cells[6].ToolTipText = "Start";
             }
         }
@@ -208,13 +205,10 @@ namespace Free_Docx_to_Doc_Converter
 					long size = 0;
                     string row = null;
 
-					int loopTo1 = str.Count() - 1;
-					for (int i = 0; i <= loopTo1; i++) {
+					for (int i = 0; i < str.Count(); i++) {
 						row = str[i].ToString();
 						size = Convert.ToInt64(System.Math.Round(new System.IO.FileInfo(row).Length / 1024.0));
-
-						var _with4 = dgvContent;
-						_with4.Rows.Add(new object[] { true, System.IO.Path.GetFileName(row), 0, size + " KB", "Idle", row, "4", false });
+						dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(row), 0, size + " KB", "Idle", row, "4", false });
 					}
 				}
 			}
@@ -277,8 +271,7 @@ namespace Free_Docx_to_Doc_Converter
                     break;
             }
 
-            int loopTo = dgvContent.RowCount - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i < dgvContent.RowCount; i++)
             {
                 if (Operators.ConditionalCompareObjectEqual(dgvContent.Rows[i].Cells[0].Value, true, false) & Operators.ConditionalCompareObjectEqual(dgvContent.Rows[i].Cells["Status"].Value, "Idle", false))
                     selectedfiles.Add(i);
@@ -312,18 +305,17 @@ namespace Free_Docx_to_Doc_Converter
 
 		private void startParallel(System.Collections.Generic.List<int> parallelFiles)
 		{
-			var _with5 = th;
-			_with5.Clear();
+			th.Clear();
 
 			int count = 0;
 			try {
 				foreach (int i in parallelFiles) {
-					_with5.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
-					_with5[count].Start(i);
+					th.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+					th[count].Start(i);
 					count += 1;
 				}
 				count = 0;
-				foreach (System.Threading.Thread t in _with5) {
+				foreach (System.Threading.Thread t in th) {
 					t.Join();
 					count += 1;
 					BackgroundWorker1.ReportProgress((int)System.Math.Round((count) / (double)parallelFiles.Count * 100));
@@ -339,54 +331,54 @@ namespace Free_Docx_to_Doc_Converter
 		{
             DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[dgvContent.RowCount - 1 + 1];
 
-			var _with6 = dgvContent.Rows[i];
+			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[i];
 			Invoke((Action)(() => {
-			_with6.Cells["Status"].Value = "Converting...";
-			_with6.Cells[6].Value = "<";
-			_with6.Cells[6].ToolTipText = "Stop";
-			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+			dgr.Cells["Status"].Value = "Converting...";
+			dgr.Cells[6].Value = "<";
+			dgr.Cells[6].ToolTipText = "Stop";
+			dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
 			}));
 
             richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
 
             try
             {
-                _with6.Tag = System.Threading.Thread.CurrentThread;
-                richEditDocumentServer[i].LoadDocument(_with6.Cells["FileAddress"].Value.ToString());
+                dgr.Tag = System.Threading.Thread.CurrentThread;
+                richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
                 Invoke((Action)(() => {
-                _with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
-                _with6.Cells["Status"].Value = "Saving...";
+                dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
+                dgr.Cells["Status"].Value = "Saving...";
                 }));
 
                 if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion))
+                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
                         richEditDocumentServer[i].ExportToPdf(wordSave);
                 }
                 else
                 {
-                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(_with6.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(_with6.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                 }
             }
             catch (Exception ex)
             {
                 richEditDocumentServer[i].Dispose();
                 Invoke((Action)(() => {
-                _with6.Cells["Progress"].Value = 0;
-                _with6.Cells["Status"].Value = "Stopped";
+                dgr.Cells["Progress"].Value = 0;
+                dgr.Cells["Status"].Value = "Stopped";
                 }));
                 return;
             }
 
 			Invoke((Action)(() => {
-			_with6.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
+			dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
 			richEditDocumentServer[i].Dispose();
-			_with6.Cells["Progress"].Value = 100;
-			_with6.Cells[6].Value = "a";
-			_with6.Cells[6].ToolTipText = "Finished";
-			_with6.Cells["Status"].Value = "Completed!";
+			dgr.Cells["Progress"].Value = 100;
+			dgr.Cells[6].Value = "a";
+			dgr.Cells[6].ToolTipText = "Finished";
+			dgr.Cells["Status"].Value = "Completed!";
 			}));
-			_with6 = null;
+			dgr = null;
 
             lock (ts) {
                 ts.Clear();
@@ -401,8 +393,7 @@ namespace Free_Docx_to_Doc_Converter
 				int[] selectedrow = new int[queuedfiles.Count - 1 + 1];
 				queuedfiles.CopyTo(selectedrow);
 
-				int loopTo2 = selectedrow.Count() - 1;
-				for (int i = 0; i <= loopTo2; i++) {
+				for (int i = 0; i < selectedrow.Count(); i++) {
 					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[selectedrow[i]];
 					if (Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].Value, "Idle", false)) {
 						Invoke((Action)(() => {
@@ -480,8 +471,7 @@ namespace Free_Docx_to_Doc_Converter
 		private void Button4_Click(object sender, System.EventArgs e)
 		{
 			if (!BackgroundWorker1.IsBusy) {
-				int loopTo3 = dgvContent.Rows.Count - 1;
-				for (int r = loopTo3; r >= 0; r += -1) {
+				for (int r = dgvContent.Rows.Count - 1; r >= 0; r--) {
 					if (Operators.ConditionalCompareObjectEqual(dgvContent.Rows[r].Cells["Status"].FormattedValue, "Completed!", false))
 						dgvContent.Rows.RemoveAt(r);
 				}
@@ -495,8 +485,7 @@ namespace Free_Docx_to_Doc_Converter
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
 			if (!BackgroundWorker1.IsBusy) {
-				int loopTo4 = dgvContent.Rows.Count - 1;
-				for (int r = loopTo4; r >= 0; r += -1) {
+				for (int r = dgvContent.Rows.Count - 1; r >= 0; r--) {
 					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[r];
 					if (Conversions.ToBoolean(Operators.AndObject(dgr.Cells[0].FormattedValue, Operators.OrObject(Operators.OrObject(
 						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Completed!", false), true, false),
