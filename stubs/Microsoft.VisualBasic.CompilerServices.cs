@@ -35,13 +35,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return ToInteger(Left) & ToInteger(Right);
         }
 
-        public static object OrObject(object Left, object Right)
-        {
-            if (IsBoolean(Left, Right))
-                return Conversions.ToBoolean(Left) | Conversions.ToBoolean(Right);
-            return ToInteger(Left) | ToInteger(Right);
-        }
-
         // Nothing takes the type of the other operand: "" beside a String, False beside a Boolean, 0 beside a number.
         private static bool ObjectEqual(object Left, object Right, bool TextCompare)
         {

@@ -21,7 +21,6 @@ public class OperatorsTests
         Assert.Equal(false, Operators.NotObject(true));
         Assert.Equal(-1, Operators.NotObject(null));
         Assert.Equal(false, Operators.AndObject(true, null));
-        Assert.Equal(true, Operators.OrObject(null, true));
         Assert.Equal(-1, Operators.AndObject(true, -1));
         Assert.True(Conversions.ToBoolean("True"));
         Assert.False(Conversions.ToBoolean(null));

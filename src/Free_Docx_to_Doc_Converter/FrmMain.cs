@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -84,8 +83,8 @@ namespace Free_Docx_to_Doc_Converter
 
                 for (int i = 0; i < nooffiles; i++)
                 {
-                    rowcell = OpenFileDialog1.FileNames[i].ToString();
-                    size = Convert.ToInt64(System.Math.Round(System.Math.Ceiling(new System.IO.FileInfo(rowcell).Length / 1024.0)));
+                    rowcell = OpenFileDialog1.FileNames[i];
+                    size = Convert.ToInt64(System.Math.Ceiling(new System.IO.FileInfo(rowcell).Length / 1024.0));
                     dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(rowcell), 0, size + " KB", "Idle", rowcell, "4", false });
                 }
 
@@ -114,7 +113,7 @@ namespace Free_Docx_to_Doc_Converter
 							}
 						}
 					}
-                    else if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(dgr.Cells[6].Value, "<", false) & Operators.ConditionalCompareObjectNotEqual(dgr.Cells["Status"].Value, "Idle", false)))
+                    else if (Operators.ConditionalCompareObjectEqual(dgr.Cells[6].Value, "<", false) & Operators.ConditionalCompareObjectNotEqual(dgr.Cells["Status"].Value, "Idle", false))
                     {
                         if (!Convert.ToBoolean(dgr.Cells["IsModified"].Value))
                         {
@@ -206,7 +205,7 @@ namespace Free_Docx_to_Doc_Converter
                     string row = null;
 
 					for (int i = 0; i < str.Count(); i++) {
-						row = str[i].ToString();
+						row = str[i];
 						size = Convert.ToInt64(System.Math.Round(new System.IO.FileInfo(row).Length / 1024.0));
 						dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(row), 0, size + " KB", "Idle", row, "4", false });
 					}
@@ -318,7 +317,7 @@ namespace Free_Docx_to_Doc_Converter
 				foreach (System.Threading.Thread t in th) {
 					t.Join();
 					count += 1;
-					BackgroundWorker1.ReportProgress((int)System.Math.Round((count) / (double)parallelFiles.Count * 100));
+					BackgroundWorker1.ReportProgress((int)System.Math.Round(count / (double)parallelFiles.Count * 100));
 				}
 			}
             catch (Exception ex)
@@ -329,14 +328,14 @@ namespace Free_Docx_to_Doc_Converter
 
 		private void parallelWork(int i)
 		{
-            DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[dgvContent.RowCount - 1 + 1];
+            DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[dgvContent.RowCount];
 
 			System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[i];
 			Invoke((Action)(() => {
 			dgr.Cells["Status"].Value = "Converting...";
 			dgr.Cells[6].Value = "<";
 			dgr.Cells[6].ToolTipText = "Stop";
-			dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+			dgr.Cells["Progress"].Value = (int)Conversion.Int(20 * VBMath.Rnd() + 1);
 			}));
 
             richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
@@ -346,18 +345,18 @@ namespace Free_Docx_to_Doc_Converter
                 dgr.Tag = System.Threading.Thread.CurrentThread;
                 richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
                 Invoke((Action)(() => {
-                dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
+                dgr.Cells["Progress"].Value = (int)Conversion.Int(50 * VBMath.Rnd() + 21);
                 dgr.Cells["Status"].Value = "Saving...";
                 }));
 
                 if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
                         richEditDocumentServer[i].ExportToPdf(wordSave);
                 }
                 else
                 {
-                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                 }
             }
             catch (Exception ex)
@@ -371,7 +370,7 @@ namespace Free_Docx_to_Doc_Converter
             }
 
 			Invoke((Action)(() => {
-			dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
+			dgr.Cells["Progress"].Value = (int)Conversion.Int(80 * VBMath.Rnd() + 51);
 			richEditDocumentServer[i].Dispose();
 			dgr.Cells["Progress"].Value = 100;
 			dgr.Cells[6].Value = "a";
@@ -389,8 +388,8 @@ namespace Free_Docx_to_Doc_Converter
 		private void queueWork(ref System.Collections.Generic.List<int> queuedfiles)
 		{
 			if (queuedfiles.Count > 0) {
-                DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[queuedfiles.Count - 1 + 1];
-				int[] selectedrow = new int[queuedfiles.Count - 1 + 1];
+                DevExpress.XtraRichEdit.RichEditDocumentServer[] richEditDocumentServer = new DevExpress.XtraRichEdit.RichEditDocumentServer[queuedfiles.Count];
+				int[] selectedrow = new int[queuedfiles.Count];
 				queuedfiles.CopyTo(selectedrow);
 
 				for (int i = 0; i < selectedrow.Count(); i++) {
@@ -400,7 +399,7 @@ namespace Free_Docx_to_Doc_Converter
 						dgr.Cells["Status"].Value = "Converting...";
 						dgr.Cells[6].Value = "<";
 						dgr.Cells[6].ToolTipText = "Stop";
-						dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(20 * VBMath.Rnd() + 1));
+						dgr.Cells["Progress"].Value = (int)Conversion.Int(20 * VBMath.Rnd() + 1);
 						}));
                         richEditDocumentServer[i] = new DevExpress.XtraRichEdit.RichEditDocumentServer();
 
@@ -409,17 +408,17 @@ namespace Free_Docx_to_Doc_Converter
                             dgr.Tag = System.Threading.Thread.CurrentThread;
                             richEditDocumentServer[i].LoadDocument(dgr.Cells["FileAddress"].Value.ToString());
                             Invoke((Action)(() => {
-                            dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(50 * VBMath.Rnd() + 21));
+                            dgr.Cells["Progress"].Value = (int)Conversion.Int(50 * VBMath.Rnd() + 21);
                             dgr.Cells["Status"].Value = "Saving...";
                             }));
                             if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
-                                using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                                using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
                                     richEditDocumentServer[i].ExportToPdf(wordSave);
                             }
                             else
                             {
-                                richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text))), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                                richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
                             }
                             dgr.Tag = null;
                         }
@@ -436,7 +435,7 @@ namespace Free_Docx_to_Doc_Converter
                             continue;
                         }
                         Invoke((Action)(() => {
-                        dgr.Cells["Progress"].Value = (int)System.Math.Round(Conversion.Int(80 * VBMath.Rnd() + 51));
+                        dgr.Cells["Progress"].Value = (int)Conversion.Int(80 * VBMath.Rnd() + 51);
 						richEditDocumentServer[i].Dispose();
 						dgr.Cells["Progress"].Value = 100;
 						dgr.Cells[6].Value = "a";
@@ -487,10 +486,10 @@ namespace Free_Docx_to_Doc_Converter
 			if (!BackgroundWorker1.IsBusy) {
 				for (int r = dgvContent.Rows.Count - 1; r >= 0; r--) {
 					System.Windows.Forms.DataGridViewRow dgr = dgvContent.Rows[r];
-					if (Conversions.ToBoolean(Operators.AndObject(dgr.Cells[0].FormattedValue, Operators.OrObject(Operators.OrObject(
-						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Completed!", false), true, false),
-						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Idle", false), true, false)),
-						Interaction.IIf(Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Stopped", false), true, false))))) {
+					if (Conversions.ToBoolean(Operators.AndObject(dgr.Cells[0].FormattedValue,
+						Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Completed!", false) |
+						Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Idle", false) |
+						Operators.ConditionalCompareObjectEqual(dgr.Cells["Status"].FormattedValue, "Stopped", false)))) {
 						dgvContent.Rows.RemoveAt(r);
 					}
 					dgr = null;
