@@ -21,7 +21,7 @@ namespace Free_Docx_to_Doc_Converter
 		private int tsIndex;
 		private bool isSourceFolder;
 		private DevExpress.XtraRichEdit.DocumentFormat docFormat;
-		private string extnsion;
+		private string extension;
 
 	    public CornerRadius CornerRadius
 	    {
@@ -76,16 +76,16 @@ namespace Free_Docx_to_Doc_Converter
         private void btnFileAdd_Click(object sender, System.EventArgs e)
         {
             long size = 0;
-            string rowcell = null;
+            string fileAddress = null;
             if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 nooffiles = OpenFileDialog1.FileNames.Count();
 
                 for (int i = 0; i < nooffiles; i++)
                 {
-                    rowcell = OpenFileDialog1.FileNames[i];
-                    size = Convert.ToInt64(System.Math.Ceiling(new System.IO.FileInfo(rowcell).Length / 1024.0));
-                    dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(rowcell), 0, size + " KB", "Idle", rowcell, "4", false });
+                    fileAddress = OpenFileDialog1.FileNames[i];
+                    size = Convert.ToInt64(System.Math.Ceiling(new System.IO.FileInfo(fileAddress).Length / 1024.0));
+                    dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(fileAddress), 0, size + " KB", "Idle", fileAddress, "4", false });
                 }
 
                 foreach (System.Windows.Forms.DataGridViewRow row in dgvContent.Rows)
@@ -143,7 +143,7 @@ namespace Free_Docx_to_Doc_Converter
 		{
 			try {
 				lock (ts) {
-					ts.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+					ts.Add(new System.Threading.Thread((rowIndex) => parallelWork(Convert.ToInt32(rowIndex))));
 					ts[tsIndex].Start(rIndex);
 					tsIndex += 1;
 				}
@@ -198,16 +198,16 @@ namespace Free_Docx_to_Doc_Converter
 		private void Button1_Click(object sender, System.EventArgs e)
 		{
 			if (FolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-				string[] str = System.IO.Directory.GetFiles(FolderBrowserDialog1.SelectedPath, "*.docx");
+				string[] files = System.IO.Directory.GetFiles(FolderBrowserDialog1.SelectedPath, "*.docx");
 
-				if (str.Count() > 0) {
+				if (files.Count() > 0) {
 					long size = 0;
-                    string row = null;
+                    string fileAddress = null;
 
-					for (int i = 0; i < str.Count(); i++) {
-						row = str[i];
-						size = Convert.ToInt64(System.Math.Round(new System.IO.FileInfo(row).Length / 1024.0));
-						dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(row), 0, size + " KB", "Idle", row, "4", false });
+					for (int i = 0; i < files.Count(); i++) {
+						fileAddress = files[i];
+						size = Convert.ToInt64(System.Math.Round(new System.IO.FileInfo(fileAddress).Length / 1024.0));
+						dgvContent.Rows.Add(new object[] { true, System.IO.Path.GetFileName(fileAddress), 0, size + " KB", "Idle", fileAddress, "4", false });
 					}
 				}
 			}
@@ -234,39 +234,39 @@ namespace Free_Docx_to_Doc_Converter
             {
                 case 0:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.Doc;
-                    extnsion = ".doc";
+                    extension = ".doc";
                     break;
                 case 1:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.Doc;
-                    extnsion = ".doc";
+                    extension = ".doc";
                     break;
                 case 2:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.Rtf;
-                    extnsion = ".rtf";
+                    extension = ".rtf";
                     break;
                 case 3:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.PlainText;
-                    extnsion = ".txt";
+                    extension = ".txt";
                     break;
                 case 4:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.WordML;
-                    extnsion = ".xml";
+                    extension = ".xml";
                     break;
                 case 5:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.OpenDocument;
-                    extnsion = ".odt";
+                    extension = ".odt";
                     break;
                 case 6:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.ePub;
-                    extnsion = ".epub";
+                    extension = ".epub";
                     break;
                 case 7:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
-                    extnsion = ".html";
+                    extension = ".html";
                     break;
                 case 8:
                     docFormat = DevExpress.XtraRichEdit.DocumentFormat.Mht;
-                    extnsion = ".mht";
+                    extension = ".mht";
                     break;
             }
 
@@ -309,7 +309,7 @@ namespace Free_Docx_to_Doc_Converter
 			int count = 0;
 			try {
 				foreach (int i in parallelFiles) {
-					th.Add(new System.Threading.Thread((a0) => parallelWork(Convert.ToInt32(a0))));
+					th.Add(new System.Threading.Thread((rowIndex) => parallelWork(Convert.ToInt32(rowIndex))));
 					th[count].Start(i);
 					count += 1;
 				}
@@ -351,12 +351,12 @@ namespace Free_Docx_to_Doc_Converter
 
                 if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                 {
-                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                    using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extension))
                         richEditDocumentServer[i].ExportToPdf(wordSave);
                 }
                 else
                 {
-                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                    richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extension, docFormat);
                 }
             }
             catch (Exception ex)
@@ -413,12 +413,12 @@ namespace Free_Docx_to_Doc_Converter
                             }));
                             if (docFormat == DevExpress.XtraRichEdit.DocumentFormat.Undefined)
                             {
-                                using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion))
+                                using (System.IO.FileStream wordSave = System.IO.File.Create(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extension))
                                     richEditDocumentServer[i].ExportToPdf(wordSave);
                             }
                             else
                             {
-                                richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extnsion, docFormat);
+                                richEditDocumentServer[i].SaveDocument(System.IO.Path.Combine(Convert.ToString(Interaction.IIf(isSourceFolder, System.IO.Path.GetDirectoryName(dgr.Cells["FileAddress"].Value.ToString()), txtOutFolder.Text)), System.IO.Path.GetFileNameWithoutExtension(dgr.Cells["FileAddress"].Value.ToString())) + extension, docFormat);
                             }
                             dgr.Tag = null;
                         }
