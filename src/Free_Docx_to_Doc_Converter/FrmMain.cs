@@ -69,8 +69,6 @@ namespace Free_Docx_to_Doc_Converter
 				Top = System.Windows.Forms.Cursor.Position.Y - mousey;
 				Left = System.Windows.Forms.Cursor.Position.X - mousex;
 			}
-			else {
-			}
 		}
 
         private void btnFileAdd_Click(object sender, System.EventArgs e)
