@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-public class JobTests
+public class FrmMainTests
 {
     private static readonly string[] Short = { "First paragraph", "", "Caf\u00e9 \u20ac\tafter a tab", "Last" };
     private static readonly string[] Long = Enumerable.Range(1, 40).Select(i => "Paragraph " + i).ToArray();
