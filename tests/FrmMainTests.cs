@@ -242,6 +242,13 @@ public class FrmMainTests
             Assert.Equal(1, rows);
             App.WaitUntil(() => tips == 2);
             app.WaitForStatuses("Completed!");
+
+            // Closing the form then disposes the tray icon, whose finalizer would otherwise close the balloon too late.
+            bool disposed = false;
+            app.Form.NotifyIcon1.Disposed += (sender, e) => disposed = true;
+            app.On(app.Form.btnClose.PerformClick);
+            App.WaitUntil(() => app.Form.IsDisposed);
+            Assert.True(disposed);
         }
     }
 

@@ -18,7 +18,10 @@ namespace Free_Docx_to_Doc_Converter
             try
             {
                 if (disposing && components != null)
+                {
                     components.Dispose();
+                    NotifyIcon1.Dispose();
+                }
             }
             finally
             {
